@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+
+namespace WifiTelemetry
+{
+    /// <summary>
+    /// SemiDynamicArray holds a fixed-capacity array together with the number
+    /// of its entries that are valid.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    public record struct SemiDynamicArray
+    {
+        // Number of valid entries in the array.
+        public uint NumOfValidEntries { get; set; }
+
+        // Semi-dynamic array containing the data.
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
+        public WIFI_TEL_LINK_CONNECTION_SUCCESSFUL_INFO_3[] semiDynamicArray { get; set; }
+    }
+}
