@@ -1,6 +1,5 @@
 using DORTELOR.Entity.Api.Json.Attributes.Enum;
 using DORTELOR.Entity.Api.Json.Attributes.Field;
-using DORTELOR.Entity.Api.Json.Parsers;
 using System.Text.Json.Serialization;
 
 namespace WifiTelemetry.Telemetry

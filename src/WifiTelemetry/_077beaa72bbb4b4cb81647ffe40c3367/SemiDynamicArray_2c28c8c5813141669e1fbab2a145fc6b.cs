@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using WinTelemetryCommon;
 
 namespace WifiTelemetry._077beaa72bbb4b4cb81647ffe40c3367
 {

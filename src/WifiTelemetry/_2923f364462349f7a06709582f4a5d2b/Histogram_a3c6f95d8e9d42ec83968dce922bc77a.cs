@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Text.Json.Serialization;
 using DORTELOR.Entity.Api.Json.Attributes.Field;
+using WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
 
 namespace WifiTelemetry._2923f364462349f7a06709582f4a5d2b {
     /// <summary>
@@ -14,6 +15,6 @@ namespace WifiTelemetry._2923f364462349f7a06709582f4a5d2b {
         /// <summary>
         /// A zero count is left out of the JSON output.
         /// </summary>
-        [JsonPropertyName("Count"), SkipValue<ulong>(0UL)] public ulong HistogramData { get; set; }
+        [JsonPropertyName("Count"), SkipValue(0UL)] public ulong HistogramData { get; set; }
     }
 }

@@ -10,7 +10,6 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 
     using DORTELOR.Entity.Api.Json.Attributes.PII;
     using DORTELOR.Entity.Api.Json.Attributes.Arrays;
-    using DORTELOR.Entity.Api.Json.Attributes.DateTimeFormatter;
     using DORTELOR.Entity.Api.Json.Converters.Field;
     using DORTELOR.Entity.Api.Json.Converters.Arrays;
     using System.ComponentModel;

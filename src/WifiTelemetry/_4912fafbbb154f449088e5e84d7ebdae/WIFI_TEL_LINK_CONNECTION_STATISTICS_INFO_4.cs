@@ -38,7 +38,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonConverter(typeof(MacAddressConverter))]
         [LocationPii]
         [Description("The BSSID of the AP as defined by 802.11 spec. In case of Multi-link AP (802.11be), it is the BSSID (i.e. the MAC Address) of a specific link within the MLD. Note: Should not be confused with the MLD MAC Address, which is shared by all links in MLD and is reported via a separate and dedicated Data-Point.")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = (int)8)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = (int)8)]
         public byte[] bssid { readonly get; set; }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("RSSI A Beacon Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
         [Description("Antenna A, Beacon Frame based, Standard RSSI. Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] beaconRssiAntennaAHist { readonly get; set; }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("RSSI A Data Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
         [Description("Antenna A, Data Frame based, Standard RSSI. Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] dataRssiAntennaAHist { readonly get; set; }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("RSSI B Beacon Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
         [Description("Antenna B, Beacon Frame based, Standard RSSI. Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] beaconRssiAntennaBHist { readonly get; set; }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("RSSI B Data Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
         [Description("Antenna B, Data Frame based, Standard RSSI. Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] dataRssiAntennaBHist { readonly get; set; }
 
         /// <summary>
@@ -176,7 +176,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("BSSLoad IE Station Number Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram2))]
         [Description("Based on Beacon and Probe-Response Legacy BSS Load IE for the specific BSS connection received by the driver during short measurement periods; Histogram 6 bin range: [1..5, 6..10, 11..15, 16..20, 21..30, Greater than 30]")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]
         public ulong[] staCountHistogram { readonly get; set; }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("BSSLoad IE Channel Utilization Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram16C))]
         [Description("Based on Beacon and Probe-Response Legacy BSS Load IE for the specific BSS connection received by the driver during short measurement periods; Histogram bin range: 0 - 255; Histogram bin : 16 bins with a range step 16")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
         public ulong[] channelUtilizationHistogram { readonly get; set; }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("BSSLoad IE Available Admission Capacity Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram16L))]
         [Description("Based on Beacon and Probe-Response Legacy BSS Load IE for the specific BSS connection received by the driver during short measurement periods; Histogram bin range : 0 - 65535; Histogram bin : 16 bins with a range step 4096")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
         public ulong[] availableAdmissionCapacityHistogram { readonly get; set; }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Tx MPDUs per MCS Data Rate in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram15))]
         [Description("Transmitted MPDUs per MCS/BW/GI/NSS from start of current connection. Histogram of 480 bins, according to the following keys : BW(20MHz, 40MHz, 80MHz, 160MHz, 320MHz) MCS(0 - 23) NSS(1ss, 2ss) GI(0.4usec, 1.6usec, 0.8usec, 3.2usec)")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 960)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 960)]
         public ulong[] successTxDataPacketTlcCount { readonly get; set; }
 
         /// <summary>
@@ -279,7 +279,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Tx MPDUs per OFDM Rate in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(OfdmRateHistogram))]
         [Description("Transmitted MPDUs per OFDM Rate from start of current connection. Histogram of 8 bins: 1 per rate [6,9,12,18,24,36,48,54]")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
         public ulong[] txOfdmPacketCountSuccess { readonly get; set; }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Tx MPDUs per CCK Rate in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram31))]
         [Description("Transmitted MPDUs per CCK Rate from start of current connection. Histogram of 4 Bins: 1 per rate [1,2,5.5,11]")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
         public ulong[] txCckPacketCountSuccess { readonly get; set; }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Failed Tx MPDUs per MCS Data Rate in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram15))]
         [Description("MPDUs transmission failures per MCS/BW/GI/NSS from the start of current connection. Histogram of 480 bins: according to the following keys : BW(20MHz, 40MHz, 80MHz, 160MHz, 320MHz) MCS(0 - 23) NSS(1ss, 2ss) GI(0.4usec, 1.6usec, 0.8usec, 3.2usec)")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 960)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 960)]
         public ulong[] failedTxDataPacketTlcCount { readonly get; set; }
 
         /// <summary>
@@ -307,7 +307,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Failed Tx MPDUs per OFDM Rate in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(OfdmRateHistogram))]
         [Description("MPDUs transmission failures per OFDM Rate from start of current connection. Histogram of 8 bins: 1 per rate [6,9,12,18,24,36,48,54]")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
         public ulong[] txOfdmPacketCountFail { readonly get; set; }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Failed Tx MPDUs per CCK Rate in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram31))]
         [Description("MPDUs transmission failures per CCK Rate from start of current connection. Histogram of 4 bins: 1 per rate [1,2,5.5,11]")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
         public ulong[] txCckPacketCountFail { readonly get; set; }
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Rx MPDUs per MCS Data Rate in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram15))]
         [Description("Received MPDUs per MCS/BW/GI/NSS from start of current connection. Histogram of 480 bins, according to the following keys : BW(20MHz, 40MHz, 80MHz, 160MHz, 320MHz) MCS(0 - 23) NSS(1ss, 2ss) GI(0.4usec, 1.6usec, 0.8usec, 3.2usec)")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 960)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 960)]
         public ulong[] rxPacketCount { readonly get; set; }
 
         /// <summary>
@@ -335,7 +335,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Rx MPDUs per OFDM Rate in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(OfdmRateHistogram))]
         [Description("Received MPDUs per OFDM Rate from start of current connection. Histogram of 8 bins: 1 per rate [6,9,12,18,24,36,48,54]")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
         public ulong[] rxOfdmPacketCount { readonly get; set; }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Rx MPDUs per CCK Rate in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram31))]
         [Description("Received MPDUs per CCK Rate from start of current connection. Histogram of 4 bins: 1 per rate [1,2,5.5,11]")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
         public ulong[] rxCckPacketCount { readonly get; set; }
 
         /// <summary>
@@ -353,7 +353,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Tx MPDUs Per TID in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram64))]
         [Description("Transmitted Data MPDUs per TID from the start of the current connection. Histogram of 8 bins: 1 for each TID[0, 1, ..., 7]")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
         public ulong[] txTidHistogram { readonly get; set; }
 
         /// <summary>
@@ -362,7 +362,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Rx MPDUs Per TID in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram64))]
         [Description("Received Data MPDUs per TID from the start of the current connection. Histogram of 8 bins: 1 for each TID[0, 1, ..., 7]")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
         public ulong[] rxTidHistogram { readonly get; set; }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [ArrayMappedStructConverter(MapArray = typeof(Histogram64))]
         [Versioning(Added = "4.3", Removed = "")]
         [Description("Sum of all Bytes of Data frames which were Tx per TID in specific Link. Note: in case there is different MAC it will be as different Link and therefore no need to add MAC Sum shall not include MPDU Headers and Security overheads. Counter counts in 64 Bytes resolution Note : Legacy frames which doesn't include TID are not counted. (where Legacy frames are CCK or OFDM)")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
         public ulong[] txBytesPerTidCounter { readonly get; set; }
 
         /// <summary>
@@ -385,7 +385,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [ArrayMappedStructConverter(MapArray = typeof(Histogram64))]
         [Versioning(Added = "4.3", Removed = "")]
         [Description("Sum of all Bytes of Data frames which were Rx per TID on specific Link. Note: in case there is different MAC it will be as different Link and therefore no need to add MAC Sum shall not include MPDU Headers and Security overheads Counter counts in 64 Bytes resolution Note : Legacy frames which doesn't include TID are not counted. (where Legacy frames are CCK or OFDM)")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
         public ulong[] rxBytesPerTidCounter { readonly get; set; }
 
         /// <summary>
@@ -405,7 +405,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [ArrayMappedStructConverter(MapArray = typeof(HistogramMissedBeacons))]
         [EnumVersioning(EnumVersion = "1.1")]
         [Description("Histogram of all Missed beacons with the following 6 Bins: '1 and above Missed Beacons', '3 and above Missed Beacons', '5 and above Missed Beacons', '7 and above Missed Beacons', '10 and above Missed Beacons', '20 and above Missed Beacons'. Last two bins are not supported By early Wi-Fi Products (2017)")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]
         public ulong[] missedBeaconHistogram { readonly get; set; }
 
         /// <summary>
@@ -415,7 +415,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("RSSI A Silence Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
         [Description("Antenna A measures of each frames of the RSSI Between Tx-Rx at 'silence' time - to represent the Noise at the antenna port when no WiFi traffic is expected Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] silenceRssiCountAntA { readonly get; set; }
 
         /// <summary>
@@ -424,7 +424,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("RSSI B Silence Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
         [Description("Antenna B measures of each frame of the RSSI Between Tx-Rx at 'silence' time - to represent the Noise at the antenna port when no WiFi traffic is expected Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] silenceRssiCountAntB { readonly get; set; }
 
         /// <summary>
@@ -434,7 +434,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Frequency Errors in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram24))]
         [Description("Frequency Error Histogram Histogram bin value contains a counter of number of packets within the bin range There will be a histogram for each BSSID (or MLD) of the connection it relates to Using absolute values of the Freq Error in [kHz] units Histogram of 24 bins: Bin for every 2kHz over the range of 0Hz to 9kHz. Bin for every 4kHz over the range of 10kHz to 29kHz. Bin for every 8kHz over the range of 30kHz to 69kHz. Bin for every 16kHz over the range of 70kHz to 197kHz. Bin for the range of 198kHz to 1000kHz")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 24)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 24)]
         public ulong[] deltaFreqErrCount { readonly get; set; }
 
         /// <summary>
@@ -444,7 +444,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("SNR A Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram42))]
         [Description("Antenna A SNR Values histogram Histogram of 41 bins: Bin for the range of -20dB to 0dB. Bin for every 1dB over the range of 1dB to 39dB. Bin for the range of 40dB to 60dB")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 41)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 41)]
         public ulong[] snrMainCount { readonly get; set; }
 
         /// <summary>
@@ -453,7 +453,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("SNR B Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram42))]
         [Description("Antenna B SNR Values histogram Histogram of 41 bins: Bin for the range of -20dB to 0dB. Bin for every 1dB over the range of 1dB to 39dB. Bin for the range of 40dB to 60dB")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 41)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 41)]
         public ulong[] snrAuxCount { readonly get; set; }
 
         /// <summary>
@@ -462,7 +462,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("STA Self Channel Utilization Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(Histogram16C))]
         [Description("STA load for connection statistics periods. Histogram bin range: 0 - 255 Histogram bin: 16 bins with a range step 16")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
         public ulong[] mclmHistogram { readonly get; set; }
 
         /// <summary>
@@ -472,7 +472,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Tx MPDUs in AMPDUs in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(MpdusPerAmpduTx))]
         [Description("Accumulate counting of Tx Packets (MPDUs) in AMPDUs from start of connection per Link, Histogram: 0 - 15, 16 - 31 ... Jumps of 16 .... 992 - 1007, 1008 - 1023 MPDUs")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
         public ulong[] txPacketInAmpduHist { readonly get; set; }
 
         /// <summary>
@@ -481,7 +481,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Full BA Tx MPDUs in AMPDUs in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(MpdusPerAmpduFullBaTx))]
         [Description("Accumulate counting of Tx Packets (MPDUs) in AMPDUs from start of connection per Link, Histogram: 64 MPDUs, 256 MPDUs, 512 MPDUs, 1024 MPDUs")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
         public ulong[] txFullBaMpdusInAmpdus { readonly get; set; }
 
         /// <summary>
@@ -490,7 +490,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Rx MPDUs in AMPDUs in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(MpdusPerAmpduTx))]
         [Description("Accumulate counting of Rx Packets (MPDUs)  in AMPDUs from start of connection per Link, Histogram: 0 - 15, 16 - 31 ... Jumps of 16 .... 992 - 1007, 1008 - 1023 MPDUs")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
         public ulong[] rxPacketInAmpduHist { readonly get; set; }
 
         /// <summary>
@@ -499,7 +499,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Full BA Rx MPDUs in AMPDUs in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(MpdusPerAmpduFullBaTx))]
         [Description("Accumulate counting of Rx Packets (MPDUs) in AMPDUs from start of connection per Link, Histogram: 64 MPDUs, 256 MPDUs, 512 MPDUs, 1024 MPDUs")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
         public ulong[] rxFullBaMpdusInAmpdus { readonly get; set; }
 
         /// <summary>
@@ -509,7 +509,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonPropertyName("Tx RU Size in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(TxRuSize))]
         [Description("Transmitted PPDU RU Size per Link from start of current connection. Histogram of 8 bins: 26 Tones, 52 Tones, 106 Tones, 242 Tones, 484 Tones, 996 Tones, 996x2 Tones, 996x4 Tones (the units are Strings representing number of Tones)")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
         public ulong[] txRuTonesHistogram { readonly get; set; }
 
         /// <summary>
@@ -523,7 +523,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [Versioning(Added = "3.1", Removed = "")]
         [EnumVersioning(EnumVersion = "1.1")]
         [Description("Channel Load Histogram per Link indicates the channel load percentage(Unknown can be a valid Values equal to 255). Histogram includes 22 Bins : Unknown Bin + 21 Number bins. 1 bin represents 0 and 20 bin each represents 5% : [1, 5, 10, 15, ..., 100] Conditions for customer for ignoring Channel Load Results : If ELP > ACT, In Wi-Fi-7 EMLSR mode, Channel Load Histogram is not updated.")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 22)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 22)]
         public ulong[] channelLoadHistogram { readonly get; set; }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [ArrayMappedStructConverter(MapArray = typeof(Histogram21))]
         [Versioning(Added = "3.1", Removed = "")]
         [Description("Channel Load Histogram per Link indicates the channel load percentage of the STA. Histogram includes 21 bins. 1 bin represents 0 and 20 bin each represents 5%: [1, 5, 10, 15, ..., 100]. Conditions for customer for ignoring Channel Load Results: If ELP > ACT. In Wi-Fi7 EMLSR mode, Channel Load Histogram is not updated")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 22)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 22)]
         public ulong[] channelLoadByUsHistogram { readonly get; set; }
 
         /// <summary>
@@ -566,7 +566,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [ArrayMappedStructConverter(MapArray = typeof(EvmPhyHist))]
         [Versioning(Added = "4.3", Removed = "")]
         [Description("Received Beacon frames EVM Values histogram Histogram bin value contains a counter of number of packets within the bin range There will be a histogram for each BSSID (or MLD) Link of the connection it relates to. If the packet had been received by one chain, then the data of the non - active chain should not be included. Beacon is always 1 spatial stream Histogram of 42 bins: Bin for every 1dB over the range of 0dB to 39dB. Bin for the range of 40dB to 50dB. Bin for -1 is dedicated for debug purposes.")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 42)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 42)]
         public ulong[] evmBeacon1SsHistogram { readonly get; set; }
 
         /// <summary>
@@ -577,7 +577,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [ArrayMappedStructConverter(MapArray = typeof(EvmPhyHist))]
         [Versioning(Added = "4.3", Removed = "")]
         [Description("Received Data frames with 1 Spatial Stream EVM Values histogram Histogram bin value contains a counter of number of packets within the bin range There will be a histogram for each BSSID (or MLD) Link of the connection it relates to Histogram of 42 bins: Bin for every 1dB over the range of 0dB to 39dB.Bin for the range of 40dB to 50dB. Bin for -1 is dedicated for debug purposes.")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 42)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 42)]
         public ulong[] evmData1SsHistogram { readonly get; set; }
 
         /// <summary>
@@ -587,7 +587,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [ArrayMappedStructConverter(MapArray = typeof(EvmPhyHist))]
         [Versioning(Added = "4.3", Removed = "")]
         [Description("Received Data frames with 2 Spatial Stream minimum EVM per stream Values histogram. Histogram bin value contains a counter of number of packets within the bin range There will be a histogram for each BSSID (or MLD) Link of the connection it relates to The EVM value is the minimum between the EVM of spatial stream 1 and spatial stream 2 Histogram of 42 bins: Bin for every 1dB over the range of - 1dB to 39dB. Bin for the range of 40dB to 50dB. Bin for -1 is dedicated for debug purposes.")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 42)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 42)]
         public ulong[] evmData2SsHistogram { readonly get; set; }
 
         /// <summary>
@@ -598,7 +598,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [ArrayMappedStructConverter(MapArray = typeof(EvmDataDeltaHist))]
         [Versioning(Added = "4.3", Removed = "")]
         [Description("Received Data frames with 2 Spatial Stream absolute delta between the EVM of each of it's streams values histogram Histogram bin value contains a counter of number of packets within the bin range There will be a histogram for each BSSID (or MLD) Link of the connection it relates to Histogram of 18 bins, as follows : Bin for every 1dB over the range of 0dB to 8dB. Bin for every 4dB over the range of 9dB to 32dB. Bin for the range of 33dB to 40dB. Bin for the range of 41dB to 50dB. Bin for -1 is dedicated for debug purposes.")]
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 18)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 18)]
         public ulong[] evmData2SsDeltaHistogram { readonly get; set; }
 
         /// <summary>

@@ -2,12 +2,10 @@ using System;
 using System.Text.Json.Serialization;
 using System.ComponentModel; //Description
 using System.Runtime.InteropServices; //MarshalAs
-using Dortelor.TelemetryPluginsHelper; //Histogram classes
 using DORTELOR.Entity.Api.Json.Attributes.PII; //LocationPii
 using DORTELOR.Entity.Api.Json.Converters.MacAddress; //MacAddressConverter
 using DORTELOR.Entity.Api.Json.Attributes.Arrays; //ArrayMappedStructConverter
 using DORTELOR.Entity.Api.Json.Attributes.Versioning; //Versioning, EnumVersioning
-using DORTELOR.Entity.Api.Json.Converters.StructEnums;   //StructEnumFlagsConverter
 using DORTELOR.Entity.Api.Json.Converters.Field; //FieldTypeEnumConverter
 
 #pragma warning disable 0649 // Disables warning on fake C struct definition

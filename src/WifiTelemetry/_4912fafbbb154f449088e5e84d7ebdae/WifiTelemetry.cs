@@ -1,9 +1,7 @@
 using System;
 using System.Text.Json.Serialization;
-using DORTELOR.Entity.Api.Json.Attributes.Group;
 using DORTELOR.Entity.Api.Json.Attributes.Field;
 using DORTELOR.Entity.Api.Json.Attributes.Enum;
-using DORTELOR.Entity.Api.Json.Attributes.Source;
 using DORTELOR.Entity.Api.Json.Attributes.Versioning;
 
 namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae

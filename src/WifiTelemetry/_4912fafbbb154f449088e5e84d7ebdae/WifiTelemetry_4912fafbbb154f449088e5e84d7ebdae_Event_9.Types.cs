@@ -7,17 +7,12 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
     using System;
     using System.Runtime;
     using System.Runtime.InteropServices;
-    using global::DORTELOR.Entity.Managed.DotNetWin.WinTypes;
     using global::DORTELOR.Entity.Api.Json.Attributes.Arrays;
-    using global::DORTELOR.Entity.Api.Json.Attributes.EnumNames;
     using global::DORTELOR.Entity.Api.Json.Attributes.PII;
     using global::DORTELOR.Entity.Api.Json.Attributes.Versioning;
     using global::DORTELOR.Entity.Api.Json.Converters.Version;
-    using global::DORTELOR.Entity.Api.Json.Converters.TransportAddresses.Provider;
     using global::DORTELOR.Entity.Api.Json.Converters.Arrays;
     using global::DORTELOR.Entity.Api.Json.Converters.String;
     using global::DORTELOR.Entity.Api.Json.Converters.MacAddress;
-    using global::DORTELOR.Entity.Api.Json.Converters.Guid;
-    using global::DORTELOR.TraceControl.CompilerDirectives.BitMasks;
     #pragma warning restore 0105
 }
