@@ -54,19 +54,26 @@ public static class Program
     }
 
     /// <summary>
-    /// Fills the record from its binary layout and serializes it, indented.
+    /// Fills the record from its binary layout.
     /// </summary>
-    public static string ToJson(Type recordType, byte[] bytes)
+    public static object ToRecord(Type recordType, byte[] bytes)
     {
         GCHandle handle = GCHandle.Alloc(bytes, GCHandleType.Pinned);
         try
         {
-            object record = Marshal.PtrToStructure(handle.AddrOfPinnedObject(), recordType);
-            return JsonSerializer.Serialize(record, recordType, new JsonSerializerOptions { WriteIndented = true });
+            return Marshal.PtrToStructure(handle.AddrOfPinnedObject(), recordType);
         }
         finally
         {
             handle.Free();
         }
+    }
+
+    /// <summary>
+    /// Fills the record from its binary layout and serializes it, indented.
+    /// </summary>
+    public static string ToJson(Type recordType, byte[] bytes)
+    {
+        return JsonSerializer.Serialize(ToRecord(recordType, bytes), recordType, new JsonSerializerOptions { WriteIndented = true });
     }
 }

@@ -1,3 +1,5 @@
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text.Json;
 using Example;
 
@@ -44,12 +46,38 @@ internal sealed class Records
         return U64(values);
     }
 
+    /// <summary>A record or part of one, boxed, with every field zero and every array allocated.</summary>
+    public static object Zero(Type type) => Program.ToRecord(type, new byte[Marshal.SizeOf(type)]);
+
+    public static object Get(object boxed, string property) => boxed.GetType().GetProperty(property).GetValue(boxed);
+
+    /// <summary>Sets a property of a boxed struct; numbers are converted to the property's type.</summary>
+    public static void Set(object boxed, string property, object value)
+    {
+        PropertyInfo info = boxed.GetType().GetProperty(property);
+        Type type = info.PropertyType;
+        info.SetValue(boxed, type.IsEnum ? Enum.ToObject(type, value) : type.IsPrimitive ? Convert.ChangeType(value, type) : value);
+    }
+
+    /// <summary>Sets element <paramref name="index"/> of a boxed struct's array property.</summary>
+    public static void SetAt(object boxed, string property, int index, object value) => ((Array)Get(boxed, property)).SetValue(value, index);
+
+    /// <summary>The driver's bytes of a filled record.</summary>
+    public Records Record(object boxed)
+    {
+        byte[] bytes = new byte[Marshal.SizeOf(boxed.GetType())];
+        GCHandle handle = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+        Marshal.StructureToPtr(boxed, handle.AddrOfPinnedObject(), false);
+        handle.Free();
+        return Bytes(bytes);
+    }
+
     public JsonElement Json(string recordTypeName)
     {
         Type type = Program.FindRecordType(recordTypeName);
         Assert.NotNull(type);
         byte[] bytes = _stream.ToArray();
-        Assert.Equal(System.Runtime.InteropServices.Marshal.SizeOf(type), bytes.Length);
+        Assert.Equal(Marshal.SizeOf(type), bytes.Length);
         return JsonDocument.Parse(Program.ToJson(type, bytes)).RootElement;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
+using Histogram_3e4d756bdc34403b8a851cf77ac306f3 = WifiTelemetry._2923f364462349f7a06709582f4a5d2b.Histogram_a3c6f95d8e9d42ec83968dce922bc77a;
 
 namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 {

@@ -7,6 +7,7 @@ using DORTELOR.Entity.Api.Json.Attributes.Arrays;
 using DORTELOR.Entity.Api.Json.Attributes.Versioning;
 using DORTELOR.Entity.Api.Json.Converters.MacAddress;
 using DORTELOR.Entity.Api.Json.Attributes.PII;
+using Histogram_3e4d756bdc34403b8a851cf77ac306f3 = WifiTelemetry._2923f364462349f7a06709582f4a5d2b.Histogram_a3c6f95d8e9d42ec83968dce922bc77a;
 
 namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 {
