@@ -10,6 +10,7 @@ using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
+using WifiTelemetry._3b1933fe40a44d20b83a8bd7dca7da3d;
 namespace WifiTelemetry
 {
     namespace _4c2b5e270226481a9321fda5e70f92ea

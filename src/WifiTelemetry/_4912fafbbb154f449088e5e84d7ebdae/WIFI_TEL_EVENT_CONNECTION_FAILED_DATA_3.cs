@@ -11,6 +11,8 @@ using System.Runtime.InteropServices;
 using System;
 using System.ComponentModel;
 using System.Text.Json.Serialization;
+using SemiDynamicArray_385b98fc2fb444d1b92a0865168a5c53 = WifiTelemetry._78f1205987a8489db98819e3aaa63844.linksInfoArray_1cba81b439164ae29b0cd11dfefc839b;
+using WIFI_TEL_LINK_CONNECTION_FAILED_INFO_3 = WifiTelemetry._3b1933fe40a44d20b83a8bd7dca7da3d.WIFI_TEL_FAILED_CONNECTION_PER_LINK_INFO;
 namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 {
 	[EventData(Name = "Wi-Fi Failed Connection", Id = 2, RawVersions = "3.1")]

@@ -1,6 +1,8 @@
 #nullable enable
 #pragma warning disable 1591
 #pragma warning disable 0162
+using SemiDynamicArray_513e5b29954c4471b0608a3c2bc11367 = WifiTelemetry._78f1205987a8489db98819e3aaa63844.linksInfoArray_1cba81b439164ae29b0cd11dfefc839b;
+using WIFI_TEL_LINK_CONNECTION_FAILED_INFO_4 = WifiTelemetry._3b1933fe40a44d20b83a8bd7dca7da3d.WIFI_TEL_FAILED_CONNECTION_PER_LINK_INFO;
 namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 {
     using System.Runtime.InteropServices;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Runtime.InteropServices;
 
+using WifiTelemetry._3b1933fe40a44d20b83a8bd7dca7da3d;
 namespace WifiTelemetry._60bbc3b5bc6b40cab7d7a1cce8b927d4
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using WifiTelemetry._3b1933fe40a44d20b83a8bd7dca7da3d;
 namespace WifiTelemetry._78f1205987a8489db98819e3aaa63844
 {
 	/// <summary>
