@@ -5,6 +5,7 @@ using System.Text;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
 
+using WIFI_TEL_VENDOR_SPCIFIC_IE_ENTRY_INFO_4 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_VENDOR_SPCIFIC_IE_ENTRY_INFO;
 namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 {
     /// <summary>
