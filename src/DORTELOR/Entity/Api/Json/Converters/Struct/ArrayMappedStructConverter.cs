@@ -87,7 +87,7 @@ namespace DORTELOR.Entity.Api.Json.Converters.Struct
                 // The flat index is decoded in row-major order, with the first axis varying
                 // slowest. For a 3 by 4 layout of 12 bins, index 7 gives axis one 7/4=1 and axis
                 // two 7%4=3.
-                var tempLength = histogramData.Length;
+                var tempLength = DataSize;
                 var tempPosition = i;
 
                 if (CheckIfBucketShouldBeIgnored(tempPosition, tempLength)) continue;
@@ -96,8 +96,8 @@ namespace DORTELOR.Entity.Api.Json.Converters.Struct
 
                 foreach (var bucket in EnumBuckets)
                 {
-                    // This divides the actual array length, not DataSize, so an array shorter than
-                    // DataSize decodes to different axis positions.
+                    // This divides DataSize, so a shorter array keeps the axis positions of its
+                    // leading bins.
                     tempLength /= bucket.Names.Count + bucket.Ranges.Count;
                     var pos = tempPosition / tempLength;
                     tempPosition %= tempLength;

@@ -53,8 +53,7 @@ namespace DORTELOR.Entity.Api.Json.Converters.Struct
 
                 foreach (var bucket in EnumBuckets)
                 {
-                    // Decoding uses DataSize here, while the base writer uses the actual array
-                    // length, so both agree only for full-size arrays.
+                    // Decoding uses DataSize here, as the base writer does.
                     tempLength /= bucket.Names.Count + bucket.Ranges.Count;
                     var pos = tempPosition / tempLength;
                     tempPosition %= tempLength;
