@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
+using WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
 namespace WifiTelemetry._077beaa72bbb4b4cb81647ffe40c3367
 {
     [StructLayout(LayoutKind.Sequential, Pack = 1)]

@@ -1,3 +1,4 @@
+using WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
 namespace WifiTelemetry._1f32c5b9452c49929cadbaefbd645fdc;
 using System.Runtime.InteropServices;
 

@@ -1,3 +1,4 @@
+using WIFI_TEL_VENDOR_SPCIFIC_IE_ENTRY_INFO_4 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_VENDOR_SPCIFIC_IE_ENTRY_INFO;
 namespace WifiTelemetry._2a978484ce454708953d203d1601fa41
 {
     using System;

@@ -1,3 +1,4 @@
+using WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
 namespace WifiTelemetry._2a978484ce454708953d203d1601fa41
 {
 	/// <summary>

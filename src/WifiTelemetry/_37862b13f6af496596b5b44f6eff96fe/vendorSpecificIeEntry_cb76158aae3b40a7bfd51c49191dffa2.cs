@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 
+using WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
 namespace WifiTelemetry._37862b13f6af496596b5b44f6eff96fe;
 
 [StructLayout(LayoutKind.Sequential, Pack = 1)]

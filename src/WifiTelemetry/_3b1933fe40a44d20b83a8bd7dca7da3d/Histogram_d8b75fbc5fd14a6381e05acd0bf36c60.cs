@@ -7,7 +7,7 @@ namespace WifiTelemetry._3b1933fe40a44d20b83a8bd7dca7da3d {
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
     public struct Histogram_d8b75fbc5fd14a6381e05acd0bf36c60 : System.IEquatable<global::WifiTelemetry._3b1933fe40a44d20b83a8bd7dca7da3d.Histogram_d8b75fbc5fd14a6381e05acd0bf36c60> {
-        public DORTELOR.Entity.Api.DaProxies.TelemetryEvents.TID TID
+        public global::WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_HISTO_KEY_TID_TYPE TID
         {
             
             readonly get;
@@ -63,7 +63,7 @@ namespace WifiTelemetry._3b1933fe40a44d20b83a8bd7dca7da3d {
             // The TID hash is multiplied by -1521134295 and the HistogramData hash added, so
             // values with swapped contributions usually hash differently; arithmetic wraps on
             // overflow.
-            return System.Collections.Generic.EqualityComparer<DORTELOR.Entity.Api.DaProxies.TelemetryEvents.TID>.Default.GetHashCode(this.TID) * -1521134295 + System.Collections.Generic.EqualityComparer<ulong>.Default.GetHashCode(this.HistogramData);
+            return System.Collections.Generic.EqualityComparer<global::WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_HISTO_KEY_TID_TYPE>.Default.GetHashCode(this.TID) * -1521134295 + System.Collections.Generic.EqualityComparer<ulong>.Default.GetHashCode(this.HistogramData);
         }
 
         public override readonly bool Equals(object? obj) {
@@ -73,7 +73,7 @@ namespace WifiTelemetry._3b1933fe40a44d20b83a8bd7dca7da3d {
         public readonly bool Equals(global::WifiTelemetry._3b1933fe40a44d20b83a8bd7dca7da3d.Histogram_d8b75fbc5fd14a6381e05acd0bf36c60 other) {
             // Two instances are equal only when both TID and HistogramData match; keep GetHashCode
             // using the same fields.
-            return System.Collections.Generic.EqualityComparer<DORTELOR.Entity.Api.DaProxies.TelemetryEvents.TID>.Default.Equals(this.TID, other.TID) && System.Collections.Generic.EqualityComparer<ulong>.Default.Equals(this.HistogramData, other.HistogramData);
+            return System.Collections.Generic.EqualityComparer<global::WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_HISTO_KEY_TID_TYPE>.Default.Equals(this.TID, other.TID) && System.Collections.Generic.EqualityComparer<ulong>.Default.Equals(this.HistogramData, other.HistogramData);
         }
     }
 

@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+using WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
 namespace WifiTelemetry._46db2edb8be4480f97880886f310644a
 {
     using System;

@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+using TID = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_HISTO_KEY_TID_TYPE;
 namespace WifiTelemetry._60bbc3b5bc6b40cab7d7a1cce8b927d4
 {
     /// <summary>

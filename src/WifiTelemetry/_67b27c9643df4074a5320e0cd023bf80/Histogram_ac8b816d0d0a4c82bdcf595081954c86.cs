@@ -2,6 +2,7 @@ using System.Runtime.InteropServices;
 using System.Text.Json.Serialization;
 using DORTELOR.Entity.Api.Json.Attributes.Field;
 
+using TID = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_HISTO_KEY_TID_TYPE;
 namespace WifiTelemetry._67b27c9643df4074a5320e0cd023bf80
 {
     /// <summary>

@@ -7,6 +7,7 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 
+using WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
 namespace WifiTelemetry._745da455c2a14f4187809510c73e5ee2
 {
     using System;

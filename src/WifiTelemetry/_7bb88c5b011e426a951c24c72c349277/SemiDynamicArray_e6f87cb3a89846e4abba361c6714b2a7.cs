@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 
+using WIFI_TEL_VENDOR_SPCIFIC_IE_ENTRY_INFO_4 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_VENDOR_SPCIFIC_IE_ENTRY_INFO;
 namespace WifiTelemetry._7bb88c5b011e426a951c24c72c349277;
 
 /// <summary>

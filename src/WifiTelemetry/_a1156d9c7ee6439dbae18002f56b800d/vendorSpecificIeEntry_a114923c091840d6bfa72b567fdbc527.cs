@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 
+using WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
 namespace WifiTelemetry._a1156d9c7ee6439dbae18002f56b800d;
 
 /// <summary>

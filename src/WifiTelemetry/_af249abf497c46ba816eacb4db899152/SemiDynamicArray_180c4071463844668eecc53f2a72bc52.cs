@@ -1,3 +1,4 @@
+using WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
 namespace WifiTelemetry._af249abf497c46ba816eacb4db899152
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using System.Runtime.InteropServices;
 using System;
 using System.Collections.Generic;
+using WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
 namespace WifiTelemetry._c132532ad45b4143af08531c3d84a955;
 /// <summary>
 /// Pack = 1 removes padding, so the count field and the four inline entries must match the native
@@ -21,7 +22,7 @@ public struct SemiDynamicArray_75c7f195b7f04834b1f03bbd2c0c84bf : IEquatable<Sem
         }
     }
     private uint _numOfValidEntries;
-    public global::WifiTelemetry._c132532ad45b4143af08531c3d84a955.WIFI_TEL_LINK_CONNECTION_STATISTICS_INFO_4[] semiDynamicArray
+    public WIFI_TEL_LINK_CONNECTION_STATISTICS_INFO_4[] semiDynamicArray
     {
         readonly get => this._semiDynamicArray;
         set
@@ -34,7 +35,7 @@ public struct SemiDynamicArray_75c7f195b7f04834b1f03bbd2c0c84bf : IEquatable<Sem
     /// fails to marshal, so keep it at four.
     /// </summary>
     [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
-    private global::WifiTelemetry._c132532ad45b4143af08531c3d84a955.WIFI_TEL_LINK_CONNECTION_STATISTICS_INFO_4[] _semiDynamicArray;
+    private WIFI_TEL_LINK_CONNECTION_STATISTICS_INFO_4[] _semiDynamicArray;
     public override readonly string ToString()
     {
         System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();

@@ -8,10 +8,10 @@ namespace WifiTelemetry._cb2de241ff26433d96c5c7b65d67bf63
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
     public struct Histogram_0149e838aaa1453b8ba3b52e25d8c8f7 : System.IEquatable<Histogram_0149e838aaa1453b8ba3b52e25d8c8f7>
     {
-        private WifiTelemetry._7c213333c6cf46bfbe805665c899287f.WIFI_TEL_HISTO_KEY_RU_TONES_TYPE _ruTones;
+        private WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_HISTO_KEY_RU_TONES_TYPE _ruTones;
         private ulong _histogramData;
 
-        public WifiTelemetry._7c213333c6cf46bfbe805665c899287f.WIFI_TEL_HISTO_KEY_RU_TONES_TYPE RU_TONES { readonly get => _ruTones; set => _ruTones = value; }
+        public WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_HISTO_KEY_RU_TONES_TYPE RU_TONES { readonly get => _ruTones; set => _ruTones = value; }
 
         /// <summary>
         /// Serialized under "Count" rather than the property name, and the SkipValue attribute
@@ -53,13 +53,13 @@ namespace WifiTelemetry._cb2de241ff26433d96c5c7b65d67bf63
         /// values usually hash differently; overflow wraps, since the default context is unchecked.
         /// </summary>
         public override readonly int GetHashCode() =>
-            System.Collections.Generic.EqualityComparer<WifiTelemetry._7c213333c6cf46bfbe805665c899287f.WIFI_TEL_HISTO_KEY_RU_TONES_TYPE>.Default.GetHashCode(_ruTones) * -1521134295
+            System.Collections.Generic.EqualityComparer<WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_HISTO_KEY_RU_TONES_TYPE>.Default.GetHashCode(_ruTones) * -1521134295
             + System.Collections.Generic.EqualityComparer<ulong>.Default.GetHashCode(_histogramData);
 
         public override readonly bool Equals(object obj) => obj is Histogram_0149e838aaa1453b8ba3b52e25d8c8f7 other && Equals(other);
 
         public readonly bool Equals(Histogram_0149e838aaa1453b8ba3b52e25d8c8f7 other) =>
-            System.Collections.Generic.EqualityComparer<WifiTelemetry._7c213333c6cf46bfbe805665c899287f.WIFI_TEL_HISTO_KEY_RU_TONES_TYPE>.Default.Equals(_ruTones, other._ruTones)
+            System.Collections.Generic.EqualityComparer<WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_HISTO_KEY_RU_TONES_TYPE>.Default.Equals(_ruTones, other._ruTones)
             && System.Collections.Generic.EqualityComparer<ulong>.Default.Equals(_histogramData, other._histogramData);
     }
 }
