@@ -10,6 +10,7 @@ using System.ComponentModel;
 using System.Text.Json.Serialization;
 using System.Runtime.InteropServices;
 
+using WIFI_TEL_LINK_SECURITY_VULNERABILITY_INFO_3 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_LINK_CONNECTION_SUCCESSFUL_INFO_3;
 namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 {
     [EventData(Name = "Wi-Fi Security Indication", Id = 9, RawVersions = "3.1")]
