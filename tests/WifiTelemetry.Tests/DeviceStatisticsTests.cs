@@ -48,3 +48,24 @@ public class DeviceStatisticsTests
         AssertDts(DtsHistograms().Json("WIFI_TEL_EVENT_DEVICE_STATISTICS_SHORT_PERIOD_DATA"), "Periodic ");
     }
 }
+
+public class ExampleTests
+{
+    [Fact]
+    public void Example_RefusesUnknownTypeAndFileOfWrongLength()
+    {
+        string file = Path.GetTempFileName();
+        File.WriteAllBytes(file, new byte[3111]);
+        try
+        {
+            Assert.Equal(1, Example.Program.Main(new[] { "WIFI_TEL_EVENT_UNKNOWN", file }));
+            Assert.Equal(1, Example.Program.Main(new[] { "WIFI_TEL_EVENT_DEVICE_STATISTICS_DATA_3", file }));
+            File.WriteAllBytes(file, new byte[3112]);
+            Assert.Equal(0, Example.Program.Main(new[] { "WIFI_TEL_EVENT_DEVICE_STATISTICS_DATA_3", file }));
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
+}
