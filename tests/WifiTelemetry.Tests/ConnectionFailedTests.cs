@@ -5,15 +5,6 @@ namespace WifiTelemetry.Tests;
 
 public class ConnectionFailedTests
 {
-    /// <summary>A count + byte array holding <paramref name="bytes"/>.</summary>
-    internal static object Frame(Type type, params byte[] bytes)
-    {
-        object frame = Records.Zero(type);
-        Records.Set(frame, "NumOfValidEntries", bytes.Length);
-        bytes.CopyTo((Array)Records.Get(frame, "semiDynamicArray"), 0);
-        return frame;
-    }
-
     [Theory]
     [InlineData("WIFI_TEL_EVENT_CONNECTION_FAILED_DATA_3")]
     [InlineData("WIFI_TEL_EVENT_CONNECTION_FAILED_DATA_4")]
@@ -24,7 +15,7 @@ public class ConnectionFailedTests
         // The deprecated algorithm has no member for 0: a driver record always holds one.
         Records.Set(record, "authAlgoDeprecated", 1);
         Type frameType = Records.Get(record, "authRequestFrame").GetType();
-        Records.Set(record, "authRequestFrame", Frame(frameType, 0xB0, 0x00, 0x3A, 0x01, 0x02));
+        Records.Set(record, "authRequestFrame", Records.Frame(frameType, 0xB0, 0x00, 0x3A, 0x01, 0x02));
 
         object links = Records.Get(record, "linksInfoArray");
         Records.Set(links, "NumOfValidEntries", 2);
@@ -34,7 +25,7 @@ public class ConnectionFailedTests
             Records.Set(link, "linkId", i);
             Records.Set(link, "band", 1);
             Records.Set(link, "channel", 36 + 4 * i);
-            Records.Set(link, "beaconFrameBuffer", Frame(frameType, 0x80, 0x00, (byte)i));
+            Records.Set(link, "beaconFrameBuffer", Records.Frame(frameType, 0x80, 0x00, (byte)i));
             object ids = Records.Get(link, "perNonValidIeElementIdInBeacon");
             Records.Set(ids, "NumOfValidEntries", 1);
             Records.SetAt(ids, "semiDynamicArray", 0, 221U);

@@ -6,23 +6,6 @@ namespace WifiTelemetry.Tests;
 
 public class ConnectionSuccessfulTests
 {
-    /// <summary>Sets the count of a count + array member and the first elements of its array.</summary>
-    private static void SetEntries(object record, string property, params object[] entries)
-    {
-        object array = Records.Get(record, property);
-        Records.Set(array, "NumOfValidEntries", entries.Length);
-        for (int i = 0; i < entries.Length; i++) Records.SetAt(array, "semiDynamicArray", i, entries[i]);
-        Records.Set(record, property, array);
-    }
-
-    private static object Element(object record, string property, params (string Name, object Value)[] values)
-    {
-        object array = Records.Get(record, property);
-        object element = Records.Zero(Records.Get(array, "semiDynamicArray").GetType().GetElementType());
-        foreach ((string name, object value) in values) Records.Set(element, name, value);
-        return element;
-    }
-
     [Theory]
     [InlineData("WIFI_TEL_EVENT_CONNECTION_SUCCESSFUL_DATA_3")]
     [InlineData("WIFI_TEL_EVENT_CONNECTION_SUCCESSFUL_DATA_4")]
@@ -36,16 +19,16 @@ public class ConnectionSuccessfulTests
         Records.Set(record, "ssidValue", ssid);
         Records.Set(record, "connectionTrigger", 1);
         Type frameType = Records.Get(record, "assocResponseFrame").GetType();
-        Records.Set(record, "assocResponseFrame", ConnectionFailedTests.Frame(frameType, 0x10, 0x00, 0x2C));
-        SetEntries(record, "eapolFramesEntries",
-            Element(record, "eapolFramesEntries", ("direction", 0), ("timeStamp", 100UL)),
-            Element(record, "eapolFramesEntries", ("direction", 1), ("timeStamp", 105UL)));
-        object ie = Element(record, "apVendorSpecificIeEntry", ("NumOfValidEntries", 6));
+        Records.Set(record, "assocResponseFrame", Records.Frame(frameType, 0x10, 0x00, 0x2C));
+        Records.SetEntries(record, "eapolFramesEntries",
+            Records.Element(record, "eapolFramesEntries", ("direction", 0), ("timeStamp", 100UL)),
+            Records.Element(record, "eapolFramesEntries", ("direction", 1), ("timeStamp", 105UL)));
+        object ie = Records.Element(record, "apVendorSpecificIeEntry", ("NumOfValidEntries", 6));
         new byte[] { 0xDD, 0x04, 0x00, 0x50, 0xF2, 0x02 }.CopyTo((Array)Records.Get(ie, "semiDynamicArray"), 0);
-        SetEntries(record, "apVendorSpecificIeEntry", ie);
-        SetEntries(record, "linksInfoArray",
-            Element(record, "linksInfoArray", ("linkId", 0), ("channel", 6), ("bssid", new byte[] { 2, 0, 0, 0, 0, 1, 0, 0 })),
-            Element(record, "linksInfoArray", ("linkId", 1), ("channel", 149), ("band", 1), ("bssid", new byte[] { 2, 0, 0, 0, 0, 2, 0, 0 })));
+        Records.SetEntries(record, "apVendorSpecificIeEntry", ie);
+        Records.SetEntries(record, "linksInfoArray",
+            Records.Element(record, "linksInfoArray", ("linkId", 0), ("channel", 6), ("bssid", new byte[] { 2, 0, 0, 0, 0, 1, 0, 0 })),
+            Records.Element(record, "linksInfoArray", ("linkId", 1), ("channel", 149), ("band", 1), ("bssid", new byte[] { 2, 0, 0, 0, 0, 2, 0, 0 })));
 
         JsonElement json = new Records().Record(record).Json(recordTypeName);
 

@@ -26,12 +26,6 @@ internal sealed class Records
 
     public Records Zeros(int count) => Bytes(new byte[count]);
 
-    public Records U32(params uint[] values)
-    {
-        foreach (uint value in values) _writer.Write(value);
-        return this;
-    }
-
     public Records U64(params ulong[] values)
     {
         foreach (ulong value in values) _writer.Write(value);
@@ -61,6 +55,32 @@ internal sealed class Records
 
     /// <summary>Sets element <paramref name="index"/> of a boxed struct's array property.</summary>
     public static void SetAt(object boxed, string property, int index, object value) => ((Array)Get(boxed, property)).SetValue(value, index);
+
+    /// <summary>A count + byte array of type <paramref name="type"/> holding <paramref name="bytes"/>.</summary>
+    public static object Frame(Type type, params byte[] bytes)
+    {
+        object frame = Zero(type);
+        Set(frame, "NumOfValidEntries", bytes.Length);
+        bytes.CopyTo((Array)Get(frame, "semiDynamicArray"), 0);
+        return frame;
+    }
+
+    /// <summary>A zero element of a record's count + array member, with the given properties set.</summary>
+    public static object Element(object record, string property, params (string Name, object Value)[] values)
+    {
+        object element = Zero(Get(Get(record, property), "semiDynamicArray").GetType().GetElementType());
+        foreach ((string name, object value) in values) Set(element, name, value);
+        return element;
+    }
+
+    /// <summary>Sets the count of a record's count + array member and the first elements of its array.</summary>
+    public static void SetEntries(object record, string property, params object[] entries)
+    {
+        object array = Get(record, property);
+        Set(array, "NumOfValidEntries", entries.Length);
+        for (int i = 0; i < entries.Length; i++) SetAt(array, "semiDynamicArray", i, entries[i]);
+        Set(record, property, array);
+    }
 
     /// <summary>The driver's bytes of a filled record.</summary>
     public Records Record(object boxed)

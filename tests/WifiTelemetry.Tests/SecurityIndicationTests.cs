@@ -7,17 +7,6 @@ public class SecurityIndicationTests
 {
     private const string Name = "WIFI_TEL_EVENT_SECURITY_INDICATION_DATA_3";
 
-    /// <summary>Sets the count of a count + array member and its first element.</summary>
-    private static void SetOne(object record, string property, params (string Name, object Value)[] values)
-    {
-        object array = Records.Get(record, property);
-        object element = Records.Zero(Records.Get(array, "semiDynamicArray").GetType().GetElementType());
-        foreach ((string name, object value) in values) Records.Set(element, name, value);
-        Records.Set(array, "NumOfValidEntries", 1);
-        Records.SetAt(array, "semiDynamicArray", 0, element);
-        Records.Set(record, property, array);
-    }
-
     [Fact]
     public void SecurityIndication_WritesReasonsCountersAndLists()
     {
@@ -32,10 +21,10 @@ public class SecurityIndicationTests
         Records.SetAt(record, "framesWithMicErrors", 0, 2UL);
         Records.SetAt(record, "authFailures", 1, 1UL);
         byte[] mac = { 2, 0, 0, 0, 0, 9, 0, 0 };
-        SetOne(record, "apChannelMismatchReport", ("bssid", mac), ("scanChannel", 1), ("reportedChannel", 6));
-        SetOne(record, "unknownApReport", ("bssid", mac), ("channel", 11), ("stealthNetworkType", 2));
-        SetOne(record, "invalidIEsApReport", ("bssid", mac), ("channel", 36), ("invalidIeType", 2));
-        SetOne(record, "securityInfoPerLinkParams", ("linkId", 0), ("bssid", mac), ("bPmfEnabled", true));
+        Records.SetEntries(record, "apChannelMismatchReport", Records.Element(record, "apChannelMismatchReport", ("bssid", mac), ("scanChannel", 1), ("reportedChannel", 6)));
+        Records.SetEntries(record, "unknownApReport", Records.Element(record, "unknownApReport", ("bssid", mac), ("channel", 11), ("stealthNetworkType", 2)));
+        Records.SetEntries(record, "invalidIEsApReport", Records.Element(record, "invalidIEsApReport", ("bssid", mac), ("channel", 36), ("invalidIeType", 2)));
+        Records.SetEntries(record, "securityInfoPerLinkParams", Records.Element(record, "securityInfoPerLinkParams", ("linkId", 0), ("bssid", mac), ("bPmfEnabled", true)));
 
         JsonElement json = new Records().Record(record).Json(Name);
 
