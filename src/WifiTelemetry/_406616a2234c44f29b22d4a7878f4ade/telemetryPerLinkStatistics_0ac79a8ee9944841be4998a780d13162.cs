@@ -19,5 +19,6 @@ public record struct telemetryPerLinkStatistics_0ac79a8ee9944841be4998a780d13162
     /// <para> telemetryPerLinkStatistics field</para> 
     /// <para> INTEL_WIFI_TELEMETRY_GET_CONNECTION_STATISTICS_PER_LINK[4]</para> 
     /// </summary> 
+    [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
     public INTEL_WIFI_TELEMETRY_GET_CONNECTION_STATISTICS_PER_LINK[] telemetryPerLinkStatistics;
 }
