@@ -1,6 +1,27 @@
 using SemiDynamicArray_9d1311410cbb48dd9d1eda8583852ed1 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.SemiDynamicArray_819f307c66504bf6be64f9e726e83640;
 using WIFI_TEL_VENDOR_IE_ENTRY_INFO_3 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.WIFI_TEL_VENDOR_SPCIFIC_IE_ENTRY_INFO;
-using System.ComponentModel; using System.Linq; using System.Runtime.InteropServices; using System.Text; using System.Text.Json; using System.Text.Json.Serialization; using DORTELOR.Entity.Api.Json.Attributes.EventData; using DORTELOR.Entity.Api.Json.Attributes.Versioning; using DORTELOR.Entity.Api.Json.Converters.Arrays; using DORTELOR.Entity.Api.Json.Converters.Field; using DORTELOR.Entity.Api.Json.Converters.MacAddress; using DORTELOR.Entity.Api.Json.Converters.String; using DORTELOR.Entity.Api.Json.Attributes.PII; using DORTELOR.Entity.Api.Json.Attributes.Arrays; using DORTELOR.Labels.Api.Attribute; namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae; [EventData(Id = 1, RawVersions = "3.1", Name = "Wi-Fi Successful Connection")] [DortelorLabel(LabelName = "Domain", Label = "Wi-Fi")] [StructLayout(LayoutKind.Sequential, Pack = 1)] public struct WIFI_TEL_EVENT_CONNECTION_SUCCESSFUL_DATA_3: IRuntimeResolvedEvent, System.IEquatable<WIFI_TEL_EVENT_CONNECTION_SUCCESSFUL_DATA_3>
+using System.ComponentModel;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using DORTELOR.Entity.Api.Json.Attributes.EventData;
+using DORTELOR.Entity.Api.Json.Attributes.Versioning;
+using DORTELOR.Entity.Api.Json.Converters.Arrays;
+using DORTELOR.Entity.Api.Json.Converters.Field;
+using DORTELOR.Entity.Api.Json.Converters.MacAddress;
+using DORTELOR.Entity.Api.Json.Converters.String;
+using DORTELOR.Entity.Api.Json.Attributes.PII;
+using DORTELOR.Entity.Api.Json.Attributes.Arrays;
+using DORTELOR.Labels.Api.Attribute;
+
+namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
+
+[EventData(Id = 1, RawVersions = "3.1", Name = "Wi-Fi Successful Connection")]
+[DortelorLabel(LabelName = "Domain", Label = "Wi-Fi")]
+[StructLayout(LayoutKind.Sequential, Pack = 1)]
+public struct WIFI_TEL_EVENT_CONNECTION_SUCCESSFUL_DATA_3: IRuntimeResolvedEvent, System.IEquatable<WIFI_TEL_EVENT_CONNECTION_SUCCESSFUL_DATA_3>
 {
     /// <summary>
     /// The fields are laid out in sequence with Pack = 1, so the order in which they are declared
