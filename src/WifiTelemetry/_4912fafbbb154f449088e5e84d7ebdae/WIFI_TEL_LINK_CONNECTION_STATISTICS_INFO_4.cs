@@ -9,16 +9,16 @@ using DORTELOR.Entity.Api.Json.Converters.Field;
 using DORTELOR.Entity.Api.Json.Converters.MacAddress;
 using System.Text.Json.Serialization;
 // ReSharper disable once CheckNamespace
-using Histogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_79802790c6ac41f0955973b5a1b1447e;
-using Histogram2 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_95dd3fa4afba467a805a8f599a0c905d;
-using Histogram15 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_9f463bae8104420ba94871aabdb185b6;
-using Histogram16C = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_36a88c397e73474596986a931dab7730;
-using Histogram16L = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_95ecdac81b53498cb5f8be661396377e;
-using Histogram21 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_c9df609eed5448689c9b3a31a0e59e7b;
-using Histogram24 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_f2f3a3c07d524d1fb909583f8fdf28fe;
-using Histogram31 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_2c42f0b5384747a9b7b1a856e967705e;
-using Histogram42 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_fcd9eadc220848c8be8c5648a123dede;
-using Histogram64 = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_b9361a48b9144654afea6d1cb04bf516;
+using RssiHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_79802790c6ac41f0955973b5a1b1447e;
+using StaCountHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_95dd3fa4afba467a805a8f599a0c905d;
+using McsRateHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_9f463bae8104420ba94871aabdb185b6;
+using ChannelUtilizationHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_36a88c397e73474596986a931dab7730;
+using AdmissionCapacityHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_95ecdac81b53498cb5f8be661396377e;
+using ChannelLoadHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_c9df609eed5448689c9b3a31a0e59e7b;
+using FrequencyErrorHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_f2f3a3c07d524d1fb909583f8fdf28fe;
+using CckRateHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_2c42f0b5384747a9b7b1a856e967705e;
+using SnrHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_fcd9eadc220848c8be8c5648a123dede;
+using TidHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_b9361a48b9144654afea6d1cb04bf516;
 using HistogramMissedBeacons = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_f732eaf4ae0c4f3891af8aa1c6455896;
 using OfdmRateHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_1baf35543e2d493e91000f9a9c058964;
 using EvmPhyHist = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_18e37b665acc4a7c88ef38c2b43b065b;
@@ -56,7 +56,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [JsonConverter(typeof(MacAddressConverter))]
         [LocationPii]
         [Description("The BSSID of the AP as defined by 802.11 spec. In case of Multi-link AP (802.11be), it is the BSSID (i.e. the MAC Address) of a specific link within the MLD. Note: Should not be confused with the MLD MAC Address, which is shared by all links in MLD and is reported via a separate and dedicated Data-Point.")]
-        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = (int)8)]
+        [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
         public byte[] bssid { readonly get; set; }
 
         /// <summary>
@@ -128,11 +128,11 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 
         /// <summary>
         /// Packed to 36 elements, one per bin in the bin layout in the description. The last bin
-        /// counts packets this chain did not receive, recorded as RSSI 0. The Histogram converter
+        /// counts packets this chain did not receive, recorded as RSSI 0. The RssiHistogram converter
         /// maps the array positions to the JSON output.
         /// </summary>
         [JsonPropertyName("RSSI A Beacon Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
+        [ArrayMappedStructConverter(MapArray = typeof(RssiHistogram))]
         [Description("Antenna A, Beacon Frame based, Standard RSSI. Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] beaconRssiAntennaAHist { readonly get; set; }
@@ -149,7 +149,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// data frames instead.
         /// </summary>
         [JsonPropertyName("RSSI A Data Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
+        [ArrayMappedStructConverter(MapArray = typeof(RssiHistogram))]
         [Description("Antenna A, Data Frame based, Standard RSSI. Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] dataRssiAntennaAHist { readonly get; set; }
@@ -166,7 +166,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// 36 slots with the same bin layout as the antenna A beacon histogram.
         /// </summary>
         [JsonPropertyName("RSSI B Beacon Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
+        [ArrayMappedStructConverter(MapArray = typeof(RssiHistogram))]
         [Description("Antenna B, Beacon Frame based, Standard RSSI. Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] beaconRssiAntennaBHist { readonly get; set; }
@@ -182,7 +182,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// 36 slots with the same layout as the other RSSI histograms.
         /// </summary>
         [JsonPropertyName("RSSI B Data Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
+        [ArrayMappedStructConverter(MapArray = typeof(RssiHistogram))]
         [Description("Antenna B, Data Frame based, Standard RSSI. Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] dataRssiAntennaBHist { readonly get; set; }
@@ -192,7 +192,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// 30 stations.
         /// </summary>
         [JsonPropertyName("BSSLoad IE Station Number Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram2))]
+        [ArrayMappedStructConverter(MapArray = typeof(StaCountHistogram))]
         [Description("Based on Beacon and Probe-Response Legacy BSS Load IE for the specific BSS connection received by the driver during short measurement periods; Histogram 6 bin range: [1..5, 6..10, 11..15, 16..20, 21..30, Greater than 30]")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]
         public ulong[] staCountHistogram { readonly get; set; }
@@ -202,7 +202,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// which covers 32 to 47.
         /// </summary>
         [JsonPropertyName("BSSLoad IE Channel Utilization Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram16C))]
+        [ArrayMappedStructConverter(MapArray = typeof(ChannelUtilizationHistogram))]
         [Description("Based on Beacon and Probe-Response Legacy BSS Load IE for the specific BSS connection received by the driver during short measurement periods; Histogram bin range: 0 - 255; Histogram bin : 16 bins with a range step 16")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
         public ulong[] channelUtilizationHistogram { readonly get; set; }
@@ -212,7 +212,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// 2, which covers 8192 to 12287.
         /// </summary>
         [JsonPropertyName("BSSLoad IE Available Admission Capacity Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram16L))]
+        [ArrayMappedStructConverter(MapArray = typeof(AdmissionCapacityHistogram))]
         [Description("Based on Beacon and Probe-Response Legacy BSS Load IE for the specific BSS connection received by the driver during short measurement periods; Histogram bin range : 0 - 65535; Histogram bin : 16 bins with a range step 4096")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
         public ulong[] availableAdmissionCapacityHistogram { readonly get; set; }
@@ -282,11 +282,11 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 
         /// <summary>
         /// The marshalled length is 960 elements, set by SizeConst, while the description speaks of
-        /// 480 bins keyed by bandwidth, MCS, NSS and GI. The Histogram15 converter decides how the
+        /// 480 bins keyed by bandwidth, MCS, NSS and GI. The McsRateHistogram converter decides how the
         /// slots appear in JSON.
         /// </summary>
         [JsonPropertyName("Tx MPDUs per MCS Data Rate in Link Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram15))]
+        [ArrayMappedStructConverter(MapArray = typeof(McsRateHistogram))]
         [Description("Transmitted MPDUs per MCS/BW/GI/NSS from start of current connection. Histogram of 480 bins, according to the following keys : BW(20MHz, 40MHz, 80MHz, 160MHz, 320MHz) MCS(0 - 23) NSS(1ss, 2ss) GI(0.4usec, 1.6usec, 0.8usec, 3.2usec)")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 960)]
         public ulong[] successTxDataPacketTlcCount { readonly get; set; }
@@ -304,7 +304,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// 4 slots, one per CCK rate in the order listed: 1, 2, 5.5 and 11.
         /// </summary>
         [JsonPropertyName("Tx MPDUs per CCK Rate in Link Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram31))]
+        [ArrayMappedStructConverter(MapArray = typeof(CckRateHistogram))]
         [Description("Transmitted MPDUs per CCK Rate from start of current connection. Histogram of 4 Bins: 1 per rate [1,2,5.5,11]")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
         public ulong[] txCckPacketCountSuccess { readonly get; set; }
@@ -314,7 +314,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// two line up slot for slot.
         /// </summary>
         [JsonPropertyName("Failed Tx MPDUs per MCS Data Rate in Link Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram15))]
+        [ArrayMappedStructConverter(MapArray = typeof(McsRateHistogram))]
         [Description("MPDUs transmission failures per MCS/BW/GI/NSS from the start of current connection. Histogram of 480 bins: according to the following keys : BW(20MHz, 40MHz, 80MHz, 160MHz, 320MHz) MCS(0 - 23) NSS(1ss, 2ss) GI(0.4usec, 1.6usec, 0.8usec, 3.2usec)")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 960)]
         public ulong[] failedTxDataPacketTlcCount { readonly get; set; }
@@ -332,7 +332,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// 4 slots in the same rate order as the successful CCK histogram.
         /// </summary>
         [JsonPropertyName("Failed Tx MPDUs per CCK Rate in Link Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram31))]
+        [ArrayMappedStructConverter(MapArray = typeof(CckRateHistogram))]
         [Description("MPDUs transmission failures per CCK Rate from start of current connection. Histogram of 4 bins: 1 per rate [1,2,5.5,11]")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
         public ulong[] txCckPacketCountFail { readonly get; set; }
@@ -342,7 +342,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// converter.
         /// </summary>
         [JsonPropertyName("Rx MPDUs per MCS Data Rate in Link Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram15))]
+        [ArrayMappedStructConverter(MapArray = typeof(McsRateHistogram))]
         [Description("Received MPDUs per MCS/BW/GI/NSS from start of current connection. Histogram of 480 bins, according to the following keys : BW(20MHz, 40MHz, 80MHz, 160MHz, 320MHz) MCS(0 - 23) NSS(1ss, 2ss) GI(0.4usec, 1.6usec, 0.8usec, 3.2usec)")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 960)]
         public ulong[] rxPacketCount { readonly get; set; }
@@ -360,7 +360,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// 4 slots in the same CCK rate order as the Tx histograms.
         /// </summary>
         [JsonPropertyName("Rx MPDUs per CCK Rate in Link Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram31))]
+        [ArrayMappedStructConverter(MapArray = typeof(CckRateHistogram))]
         [Description("Received MPDUs per CCK Rate from start of current connection. Histogram of 4 bins: 1 per rate [1,2,5.5,11]")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
         public ulong[] rxCckPacketCount { readonly get; set; }
@@ -369,7 +369,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// 8 slots, one per TID from 0 to 7.
         /// </summary>
         [JsonPropertyName("Tx MPDUs Per TID in Link Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram64))]
+        [ArrayMappedStructConverter(MapArray = typeof(TidHistogram))]
         [Description("Transmitted Data MPDUs per TID from the start of the current connection. Histogram of 8 bins: 1 for each TID[0, 1, ..., 7]")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
         public ulong[] txTidHistogram { readonly get; set; }
@@ -378,7 +378,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// 8 slots, one per TID from 0 to 7.
         /// </summary>
         [JsonPropertyName("Rx MPDUs Per TID in Link Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram64))]
+        [ArrayMappedStructConverter(MapArray = typeof(TidHistogram))]
         [Description("Received Data MPDUs per TID from the start of the current connection. Histogram of 8 bins: 1 for each TID[0, 1, ..., 7]")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
         public ulong[] rxTidHistogram { readonly get; set; }
@@ -389,7 +389,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// frames carry no TID and are not counted.
         /// </summary>
         [JsonPropertyName("Tx Bytes Per TID in Link Counter")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram64))]
+        [ArrayMappedStructConverter(MapArray = typeof(TidHistogram))]
         [Versioning(Added = "4.3", Removed = "")]
         [Description("Sum of all Bytes of Data frames which were Tx per TID in specific Link. Note: in case there is different MAC it will be as different Link and therefore no need to add MAC Sum shall not include MPDU Headers and Security overheads. Counter counts in 64 Bytes resolution Note : Legacy frames which doesn't include TID are not counted. (where Legacy frames are CCK or OFDM)")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
@@ -400,7 +400,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// versioning tag, and it also excludes legacy frames.
         /// </summary>
         [JsonPropertyName("Rx Bytes Per TID in Link Counter")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram64))]
+        [ArrayMappedStructConverter(MapArray = typeof(TidHistogram))]
         [Versioning(Added = "4.3", Removed = "")]
         [Description("Sum of all Bytes of Data frames which were Rx per TID on specific Link. Note: in case there is different MAC it will be as different Link and therefore no need to add MAC Sum shall not include MPDU Headers and Security overheads Counter counts in 64 Bytes resolution Note : Legacy frames which doesn't include TID are not counted. (where Legacy frames are CCK or OFDM)")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
@@ -431,7 +431,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// converter.
         /// </summary>
         [JsonPropertyName("RSSI A Silence Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
+        [ArrayMappedStructConverter(MapArray = typeof(RssiHistogram))]
         [Description("Antenna A measures of each frames of the RSSI Between Tx-Rx at 'silence' time - to represent the Noise at the antenna port when no WiFi traffic is expected Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] silenceRssiCountAntA { readonly get; set; }
@@ -440,7 +440,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// Antenna B counterpart of the silence histogram, with 36 slots.
         /// </summary>
         [JsonPropertyName("RSSI B Silence Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram))]
+        [ArrayMappedStructConverter(MapArray = typeof(RssiHistogram))]
         [Description("Antenna B measures of each frame of the RSSI Between Tx-Rx at 'silence' time - to represent the Noise at the antenna port when no WiFi traffic is expected Values are defined: 0 to -120 dBm Histogram bin value contains a counter of number of packets within the bin range. There will be a histogram for each BSSID (or MLD) of the connection it relates to. There will be a histogram for each chain. Non-Valid results or antenna not used (e.g. the packet had been received by one chain, then the data of the non-active chain shall not be included and it is marked with RSSI=0) shall be converted to 0.   Histogram of 36 bins: Bin for the range of -120dBm to -95dBm. Bin for every 1dB over the range of -94dBm to -75dBm. Bin for every 2dB over the range of -74dBm to -65dBm. Bin for every 4dB over the range of -64dBm to -45dBm. Bin for every 8dB over the range of -44dBm to -21dBm. Bin for the range of -20dBm to -1dBm. Bin for the value of 0 is for packets not received in this chain")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 36)]
         public ulong[] silenceRssiCountAntB { readonly get; set; }
@@ -450,7 +450,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// final slot covers 198 to 1000 kHz.
         /// </summary>
         [JsonPropertyName("Frequency Errors in Link Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram24))]
+        [ArrayMappedStructConverter(MapArray = typeof(FrequencyErrorHistogram))]
         [Description("Frequency Error Histogram Histogram bin value contains a counter of number of packets within the bin range There will be a histogram for each BSSID (or MLD) of the connection it relates to Using absolute values of the Freq Error in [kHz] units Histogram of 24 bins: Bin for every 2kHz over the range of 0Hz to 9kHz. Bin for every 4kHz over the range of 10kHz to 29kHz. Bin for every 8kHz over the range of 30kHz to 69kHz. Bin for every 16kHz over the range of 70kHz to 197kHz. Bin for the range of 198kHz to 1000kHz")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 24)]
         public ulong[] deltaFreqErrCount { readonly get; set; }
@@ -460,7 +460,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// the last covers 40 to 60 dB.
         /// </summary>
         [JsonPropertyName("SNR A Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram42))]
+        [ArrayMappedStructConverter(MapArray = typeof(SnrHistogram))]
         [Description("Antenna A SNR Values histogram Histogram of 41 bins: Bin for the range of -20dB to 0dB. Bin for every 1dB over the range of 1dB to 39dB. Bin for the range of 40dB to 60dB")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 41)]
         public ulong[] snrMainCount { readonly get; set; }
@@ -469,7 +469,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// Same 41-slot layout as the antenna A SNR histogram.
         /// </summary>
         [JsonPropertyName("SNR B Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram42))]
+        [ArrayMappedStructConverter(MapArray = typeof(SnrHistogram))]
         [Description("Antenna B SNR Values histogram Histogram of 41 bins: Bin for the range of -20dB to 0dB. Bin for every 1dB over the range of 1dB to 39dB. Bin for the range of 40dB to 60dB")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 41)]
         public ulong[] snrAuxCount { readonly get; set; }
@@ -478,7 +478,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// Same 16-slot, width-16 layout as the BSS Load channel utilization histogram.
         /// </summary>
         [JsonPropertyName("STA Self Channel Utilization Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram16C))]
+        [ArrayMappedStructConverter(MapArray = typeof(ChannelUtilizationHistogram))]
         [Description("STA load for connection statistics periods. Histogram bin range: 0 - 255 Histogram bin: 16 bins with a range step 16")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
         public ulong[] mclmHistogram { readonly get; set; }
@@ -537,7 +537,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// added in 3.1.
         /// </summary>
         [JsonPropertyName("Channel Load Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram21))]
+        [ArrayMappedStructConverter(MapArray = typeof(ChannelLoadHistogram))]
         [Versioning(Added = "3.1", Removed = "")]
         [EnumVersioning(EnumVersion = "1.1")]
         [Description("Channel Load Histogram per Link indicates the channel load percentage(Unknown can be a valid Values equal to 255). Histogram includes 22 Bins : Unknown Bin + 21 Number bins. 1 bin represents 0 and 20 bin each represents 5% : [1, 5, 10, 15, ..., 100] Conditions for customer for ignoring Channel Load Results : If ELP > ACT, In Wi-Fi-7 EMLSR mode, Channel Load Histogram is not updated.")]
@@ -550,7 +550,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// ACT, and it is not updated in EMLSR mode.
         /// </summary>
         [JsonPropertyName("Channel Load by US Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(Histogram21))]
+        [ArrayMappedStructConverter(MapArray = typeof(ChannelLoadHistogram))]
         [Versioning(Added = "3.1", Removed = "")]
         [Description("Channel Load Histogram per Link indicates the channel load percentage of the STA. Histogram includes 21 bins. 1 bin represents 0 and 20 bin each represents 5%: [1, 5, 10, 15, ..., 100]. Conditions for customer for ignoring Channel Load Results: If ELP > ACT. In Wi-Fi7 EMLSR mode, Channel Load Histogram is not updated")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 22)]
