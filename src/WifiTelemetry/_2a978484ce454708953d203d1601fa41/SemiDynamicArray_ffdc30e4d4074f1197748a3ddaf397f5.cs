@@ -50,7 +50,7 @@ namespace WifiTelemetry._2a978484ce454708953d203d1601fa41
 			builder.Append(this.NumOfValidEntries.ToString());
 			builder.Append(", semiDynamicArray = ");
 			// Appends the array's type name rather than its entries; a null array appends nothing.
-			builder.Append((object)this.semiDynamicArray);
+			builder.Append(this.semiDynamicArray);
 			return true;
 		}
 

@@ -14,7 +14,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         [EnumVersioning(EnumVersion = "1.0")]
         public WIFI_TEL_HISTO_BIN_DTS_TYPE DTS { get; set; }
 
-        [SkipValue((ulong)0)]
+        [SkipValue(0UL)]
         [JsonPropertyName("Count")]
         public ulong HistogramData { get; set; }
     }

@@ -12,7 +12,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
     {
         public WIFI_TEL_AUTH_FAILURE_TYPE AuthenticationType { get; set; }
 
-        [SkipValue((ulong)0)]
+        [SkipValue(0UL)]
         [JsonPropertyName("Count")]
         public ulong HistogramData { get; set; }
     }

@@ -29,7 +29,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// <summary>
         /// Zero-count bins are left out of the serialized JSON.
         /// </summary>
-        [SkipValue((ulong)0)]
+        [SkipValue(0UL)]
         [JsonPropertyName("Count")]
         public ulong HistogramData { get; set; }
 

@@ -12,7 +12,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
     {
         public WIFI_TEL_HISTO_BIN_FREQ_ERR_TYPE FREQ { get; set; }
 
-        [SkipValue((ulong)0)]
+        [SkipValue(0UL)]
         [JsonPropertyName("Count")]
         public ulong HistogramData { get; set; }
     }

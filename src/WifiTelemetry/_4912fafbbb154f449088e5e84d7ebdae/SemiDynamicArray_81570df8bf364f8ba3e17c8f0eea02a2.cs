@@ -57,7 +57,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
             builder.Append("semiDynamicArray = ");
             // Appending an array as an object writes its type name, not its elements, and a null
             // array appends nothing, so the text form never shows record contents.
-            builder.Append((object)this.semiDynamicArray);
+            builder.Append(this.semiDynamicArray);
             return true;
         }
 

@@ -42,9 +42,9 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         private readonly bool PrintMembers(StringBuilder builder)
         {
             builder.Append("selfMldMacAddr = ");
-            // Casting the array to object appends its type name, such as "System.Byte[]", not the
+            // Appending the array writes its type name, such as "System.Byte[]", not the
             // address bytes, so MAC addresses and the SSID never appear in this text.
-            builder.Append((object)selfMldMacAddr);
+            builder.Append(selfMldMacAddr);
 
             builder.Append(", ");
             builder.Append("bMldAp = ");
@@ -52,11 +52,11 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 
             builder.Append(", ");
             builder.Append("apMldMacAddr = ");
-            builder.Append((object)apMldMacAddr);
+            builder.Append(apMldMacAddr);
 
             builder.Append(", ");
             builder.Append("ssidValue = ");
-            builder.Append((object)ssidValue);
+            builder.Append(ssidValue);
 
             builder.Append(", ");
             builder.Append("macType = ");
@@ -106,39 +106,39 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
             builder.Append("dtsValueCountAntTopRadio1Deprecated = ");
             // As with the byte arrays, the histograms print only as their array type name, so the
             // 48 or 136 bin counts are not expanded into the string.
-            builder.Append((object)dtsValueCountAntTopRadio1Deprecated);
+            builder.Append(dtsValueCountAntTopRadio1Deprecated);
 
             builder.Append(", ");
             builder.Append("dtsValueCountAntARadio1Deprecated = ");
-            builder.Append((object)dtsValueCountAntARadio1Deprecated);
+            builder.Append(dtsValueCountAntARadio1Deprecated);
 
             builder.Append(", ");
             builder.Append("dtsValueCountAntBRadio1Deprecated = ");
-            builder.Append((object)dtsValueCountAntBRadio1Deprecated);
+            builder.Append(dtsValueCountAntBRadio1Deprecated);
 
             builder.Append(", ");
             builder.Append("dtsValueCountAntPmicRadio1Deprecated = ");
-            builder.Append((object)dtsValueCountAntPmicRadio1Deprecated);
+            builder.Append(dtsValueCountAntPmicRadio1Deprecated);
 
             builder.Append(", ");
             builder.Append("dtsValueCountAntTopRadio2Deprecated = ");
-            builder.Append((object)dtsValueCountAntTopRadio2Deprecated);
+            builder.Append(dtsValueCountAntTopRadio2Deprecated);
 
             builder.Append(", ");
             builder.Append("dtsValueCountAntARadio2Deprecated = ");
-            builder.Append((object)dtsValueCountAntARadio2Deprecated);
+            builder.Append(dtsValueCountAntARadio2Deprecated);
 
             builder.Append(", ");
             builder.Append("dtsValueCountAntBRadio2Deprecated = ");
-            builder.Append((object)dtsValueCountAntBRadio2Deprecated);
+            builder.Append(dtsValueCountAntBRadio2Deprecated);
 
             builder.Append(", ");
             builder.Append("dtsValueCountAntPmicRadio2Deprecated = ");
-            builder.Append((object)dtsValueCountAntPmicRadio2Deprecated);
+            builder.Append(dtsValueCountAntPmicRadio2Deprecated);
 
             builder.Append(", ");
             builder.Append("frameLatencyPerTidHistogram = ");
-            builder.Append((object)frameLatencyPerTidHistogram);
+            builder.Append(frameLatencyPerTidHistogram);
             builder.Append(", ");
             builder.Append("telemetryPerLinkStatistics = ");
             // ToString is called on the per-link container, so what appears here depends on that

@@ -545,15 +545,15 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         private readonly bool PrintMembers(StringBuilder builder)
         {
             builder.Append("selfMldMacAddr = ");
-            // The cast selects the Append(object) overload. A null array appends nothing, leaving
+            // An array goes to the Append(object) overload. A null array appends nothing, leaving
             // only the label.
-            builder.Append((object)selfMldMacAddr);
+            builder.Append(selfMldMacAddr);
             builder.Append(", bMldAp = ");
             builder.Append(bMldAp.ToString());
             builder.Append(", apMldMacAddr = ");
-            builder.Append((object)apMldMacAddr);
+            builder.Append(apMldMacAddr);
             builder.Append(", ssidValue = ");
-            builder.Append((object)ssidValue);
+            builder.Append(ssidValue);
             builder.Append(", macType = ");
             builder.Append(macType.ToString());
             builder.Append(", totalMpdus = ");
@@ -577,23 +577,23 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
             builder.Append(", totalRxDisAssoc = ");
             builder.Append(totalRxDisAssoc.ToString());
             builder.Append(", dtsValueCountAntTopRadio1Deprecated = ");
-            builder.Append((object)dtsValueCountAntTopRadio1Deprecated);
+            builder.Append(dtsValueCountAntTopRadio1Deprecated);
             builder.Append(", dtsValueCountAntARadio1Deprecated = ");
-            builder.Append((object)dtsValueCountAntARadio1Deprecated);
+            builder.Append(dtsValueCountAntARadio1Deprecated);
             builder.Append(", dtsValueCountAntBRadio1Deprecated = ");
-            builder.Append((object)dtsValueCountAntBRadio1Deprecated);
+            builder.Append(dtsValueCountAntBRadio1Deprecated);
             builder.Append(", dtsValueCountAntPmicRadio1Deprecated = ");
-            builder.Append((object)dtsValueCountAntPmicRadio1Deprecated);
+            builder.Append(dtsValueCountAntPmicRadio1Deprecated);
             builder.Append(", dtsValueCountAntTopRadio2Deprecated = ");
-            builder.Append((object)dtsValueCountAntTopRadio2Deprecated);
+            builder.Append(dtsValueCountAntTopRadio2Deprecated);
             builder.Append(", dtsValueCountAntARadio2Deprecated = ");
-            builder.Append((object)dtsValueCountAntARadio2Deprecated);
+            builder.Append(dtsValueCountAntARadio2Deprecated);
             builder.Append(", dtsValueCountAntBRadio2Deprecated = ");
-            builder.Append((object)dtsValueCountAntBRadio2Deprecated);
+            builder.Append(dtsValueCountAntBRadio2Deprecated);
             builder.Append(", dtsValueCountAntPmicRadio2Deprecated = ");
-            builder.Append((object)dtsValueCountAntPmicRadio2Deprecated);
+            builder.Append(dtsValueCountAntPmicRadio2Deprecated);
             builder.Append(", frameLatencyPerTidHistogram = ");
-            builder.Append((object)frameLatencyPerTidHistogram);
+            builder.Append(frameLatencyPerTidHistogram);
             builder.Append(", telemetryPerLinkStatistics = ");
             // This calls ToString on a struct value, so it needs no null check.
             builder.Append(telemetryPerLinkStatistics.ToString());

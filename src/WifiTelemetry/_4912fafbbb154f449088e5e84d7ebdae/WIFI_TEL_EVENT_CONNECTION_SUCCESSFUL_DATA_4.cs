@@ -616,19 +616,19 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         private readonly bool PrintMembers(StringBuilder builder)
         {
             builder.Append("selfMacAddress = ");
-            builder.Append((object)this.selfMacAddress);
+            builder.Append(this.selfMacAddress);
             builder.Append(", bMldAp = ");
             builder.Append(this.bMldAp.ToString());
             builder.Append(", apMldMacAddress = ");
-            builder.Append((object)this.apMldMacAddress);
+            builder.Append(this.apMldMacAddress);
             builder.Append(", connectionType = ");
             builder.Append(this.connectionType.ToString());
             builder.Append(", ssidValue = ");
-            builder.Append((object)this.ssidValue);
+            builder.Append(this.ssidValue);
             builder.Append(", apManufacturerName = ");
-            builder.Append((object)this.apManufacturerName);
+            builder.Append(this.apManufacturerName);
             builder.Append(", apModelName = ");
-            builder.Append((object)this.apModelName);
+            builder.Append(this.apModelName);
             builder.Append(", winOsLinkQuality = ");
             builder.Append(this.winOsLinkQuality.ToString());
             builder.Append(", connectionTrigger = ");
@@ -666,7 +666,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
             builder.Append(", apVendorSpecificIeEntry = ");
             builder.Append(this.apVendorSpecificIeEntry.ToString());
             builder.Append(", apCountryCode = ");
-            builder.Append((object)this.apCountryCode);
+            builder.Append(this.apCountryCode);
             builder.Append(", connectionEstablishmentTimeMs = ");
             builder.Append(this.connectionEstablishmentTimeMs.ToString());
             builder.Append(", linksInfoArray = ");

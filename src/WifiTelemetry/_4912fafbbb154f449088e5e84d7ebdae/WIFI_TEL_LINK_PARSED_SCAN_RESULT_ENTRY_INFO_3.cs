@@ -218,7 +218,7 @@ public record struct WIFI_TEL_LINK_PARSED_SCAN_RESULT_ENTRY_INFO_3
         builder.Append(", bssid = ");
         // Appending the array as an object prints its type name rather than its bytes, so the
         // string output never shows the address value itself.
-        builder.Append((object)this.bssid);
+        builder.Append(this.bssid);
         builder.Append(", band = ");
         builder.Append(this.band.ToString());
         builder.Append(", channel = ");

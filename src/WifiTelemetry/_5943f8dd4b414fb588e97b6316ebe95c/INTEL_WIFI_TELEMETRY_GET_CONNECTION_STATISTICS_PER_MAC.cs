@@ -445,12 +445,12 @@ public struct INTEL_WIFI_TELEMETRY_GET_CONNECTION_STATISTICS_PER_MAC : IRunTimeR
         builder.Append(", rxAirTime = ");
         builder.Append(rxAirTime.ToString());
         builder.Append(", beaconRssiAntennaAHist = ");
-        // Casting to object selects the Append(object) overload, which calls the array's ToString.
+        // An array goes to the Append(object) overload, which calls the array's ToString.
         // This prints the array type name, not the histogram values, and a null array appends
-        // nothing. The same applies to every (object) array append below.
-        builder.Append((object)beaconRssiAntennaAHist);
+        // nothing. The same applies to every array append below.
+        builder.Append(beaconRssiAntennaAHist);
         builder.Append(", beaconRssiAntennaBHist = ");
-        builder.Append((object)beaconRssiAntennaBHist);
+        builder.Append(beaconRssiAntennaBHist);
         builder.Append(", bssLatesetBeaconRssiAntennaA = ");
         builder.Append(bssLatesetBeaconRssiAntennaA.ToString());
         builder.Append(", bssLatesetBeaconRssiAntennaB = ");
@@ -505,34 +505,34 @@ public struct INTEL_WIFI_TELEMETRY_GET_CONNECTION_STATISTICS_PER_MAC : IRunTimeR
         builder.Append(", rxAmpduStatisticsInfo = ");
         builder.Append(rxAmpduStatisticsInfo.ToString());
         builder.Append(", successTxDataPacketTlcCount = ");
-        builder.Append((object)successTxDataPacketTlcCount);
+        builder.Append(successTxDataPacketTlcCount);
         builder.Append(", failedTxDataPacketTlcCount = ");
-        builder.Append((object)failedTxDataPacketTlcCount);
+        builder.Append(failedTxDataPacketTlcCount);
         builder.Append(", txOfdmPacketCountSuccess = ");
-        builder.Append((object)txOfdmPacketCountSuccess);
+        builder.Append(txOfdmPacketCountSuccess);
         builder.Append(", txCckPacketCountSuccess = ");
-        builder.Append((object)txCckPacketCountSuccess);
+        builder.Append(txCckPacketCountSuccess);
         builder.Append(", txOfdmPacketCountFail = ");
-        builder.Append((object)txOfdmPacketCountFail);
+        builder.Append(txOfdmPacketCountFail);
         builder.Append(", txCckPacketCountFail = ");
-        builder.Append((object)txCckPacketCountFail);
+        builder.Append(txCckPacketCountFail);
         builder.Append(", thermalInfoRadio1 = ");
         builder.Append(thermalInfoRadio1.ToString());
         builder.Append(", thermalInfoRadio2 = ");
         // thermalInfoRadio2 is likewise JsonIgnore yet printed here.
         builder.Append(thermalInfoRadio2.ToString());
         builder.Append(", silenceRssiCountAntA = ");
-        builder.Append((object)silenceRssiCountAntA);
+        builder.Append(silenceRssiCountAntA);
         builder.Append(", silenceRssiCountAntB = ");
-        builder.Append((object)silenceRssiCountAntB);
+        builder.Append(silenceRssiCountAntB);
         builder.Append(", evmMainCount = ");
-        builder.Append((object)evmMainCount);
+        builder.Append(evmMainCount);
         builder.Append(", evmAuxCount = ");
-        builder.Append((object)evmAuxCount);
+        builder.Append(evmAuxCount);
         builder.Append(", deltaFreqErrCount = ");
-        builder.Append((object)deltaFreqErrCount);
+        builder.Append(deltaFreqErrCount);
         builder.Append(", txRuTonesHistogram = ");
-        builder.Append((object)txRuTonesHistogram);
+        builder.Append(txRuTonesHistogram);
         builder.Append(", bssLoadDataForConnectionResetTime = ");
         builder.Append(bssLoadDataForConnectionResetTime.ToString());
         builder.Append(", reserved2 = ");

@@ -44,7 +44,7 @@ namespace WifiTelemetry._60bbc3b5bc6b40cab7d7a1cce8b927d4
             builder.Append(", linksInfoArray = ");
             // Appending the array as an object prints its type name, not its elements. A null
             // array appends nothing.
-            builder.Append((object)linksInfoArray);
+            builder.Append(linksInfoArray);
             return true;
         }
 

@@ -54,7 +54,7 @@ public struct SemiDynamicArray_75c7f195b7f04834b1f03bbd2c0c84bf : IEquatable<Sem
         builder.Append(NumOfValidEntries.ToString());
         builder.Append(", semiDynamicArray = ");
         // Arrays do not override ToString, so this prints the type name, not the entries.
-        builder.Append((object)semiDynamicArray);
+        builder.Append(semiDynamicArray);
         return true;
     }
     public static bool operator !=(SemiDynamicArray_75c7f195b7f04834b1f03bbd2c0c84bf left, SemiDynamicArray_75c7f195b7f04834b1f03bbd2c0c84bf right) => !(left == right);
