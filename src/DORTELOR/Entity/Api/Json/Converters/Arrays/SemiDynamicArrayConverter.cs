@@ -126,15 +126,15 @@ public sealed class SemiDynamicArrayConverter<T> : System.Text.Json.Serializatio
         }
 
         // Boxed primitive count. Only null is rejected; zero is allowed and gives an empty output.
-        object value1 = first.GetValue(value);
-        if (value1 == null)
+        object countValue = first.GetValue(value);
+        if (countValue == null)
         {
             throw new Exception(first.Name + " returned null length value");
         }
 
         // Convert.ChangeType throws OverflowException above int.MaxValue, e.g. a uint count of
         // 3000000000. A negative count writes nothing on the regular path.
-        int count = (int)Convert.ChangeType(value1, typeof(int));
+        int count = (int)Convert.ChangeType(countValue, typeof(int));
 
         // A null array property makes the Length read below throw NullReferenceException.
         Array arr = second.GetValue(value) as Array;
