@@ -141,13 +141,12 @@ namespace DORTELOR.Entity.Api.Json.Converters.Struct
         private bool CheckIfBucketShouldBeIgnored(int pos, int length)
         {
             var shouldBeIgnored = false;
-            var tempLength = length;
 
             foreach (var enumBucket in EnumBuckets)
             {
-                tempLength /= enumBucket.Names.Count + enumBucket.Ranges.Count;
-                var currentIndex = pos / tempLength;
-                pos %= tempLength;
+                length /= enumBucket.Names.Count + enumBucket.Ranges.Count;
+                var currentIndex = pos / length;
+                pos %= length;
 
                 if (enumBucket.IgnoredBins.Contains(currentIndex))
                 {
