@@ -14,8 +14,6 @@ using System.Text.Json.Serialization;
 using System.Windows;
 using Microsoft.Win32;
 
-using System.Runtime.InteropServices;
-
 #nullable disable
 using WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae;
 namespace WifiTelemetry._92c3913b0b8f4e80940f3e1320ef56c4
