@@ -19,7 +19,7 @@ using FrequencyErrorHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.
 using CckRateHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_2c42f0b5384747a9b7b1a856e967705e;
 using SnrHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_fcd9eadc220848c8be8c5648a123dede;
 using TidHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_b9361a48b9144654afea6d1cb04bf516;
-using HistogramMissedBeacons = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_f732eaf4ae0c4f3891af8aa1c6455896;
+using MissedBeaconsHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_f732eaf4ae0c4f3891af8aa1c6455896;
 using OfdmRateHistogram = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_1baf35543e2d493e91000f9a9c058964;
 using EvmPhyHist = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_18e37b665acc4a7c88ef38c2b43b065b;
 using EvmDataDeltaHist = WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae.Histogram_6513bd47ce844231bf4778d1685a09c3;
@@ -128,8 +128,8 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 
         /// <summary>
         /// Packed to 36 elements, one per bin in the bin layout in the description. The last bin
-        /// counts packets this chain did not receive, recorded as RSSI 0. The RssiHistogram converter
-        /// maps the array positions to the JSON output.
+        /// counts packets this chain did not receive, recorded as RSSI 0. The RssiHistogram
+        /// converter maps the array positions to the JSON output.
         /// </summary>
         [JsonPropertyName("RSSI A Beacon Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(RssiHistogram))]
@@ -282,8 +282,8 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
 
         /// <summary>
         /// The marshalled length is 960 elements, set by SizeConst, while the description speaks of
-        /// 480 bins keyed by bandwidth, MCS, NSS and GI. The McsRateHistogram converter decides how the
-        /// slots appear in JSON.
+        /// 480 bins keyed by bandwidth, MCS, NSS and GI. The McsRateHistogram converter decides how
+        /// the slots appear in JSON.
         /// </summary>
         [JsonPropertyName("Tx MPDUs per MCS Data Rate in Link Histogram")]
         [ArrayMappedStructConverter(MapArray = typeof(McsRateHistogram))]
@@ -420,7 +420,7 @@ namespace WifiTelemetry._4912fafbbb154f449088e5e84d7ebdae
         /// does not fill the last two. EnumVersioning tags the layout as 1.1.
         /// </summary>
         [JsonPropertyName("Missed Beacons Histogram")]
-        [ArrayMappedStructConverter(MapArray = typeof(HistogramMissedBeacons))]
+        [ArrayMappedStructConverter(MapArray = typeof(MissedBeaconsHistogram))]
         [EnumVersioning(EnumVersion = "1.1")]
         [Description("Histogram of all Missed beacons with the following 6 Bins: '1 and above Missed Beacons', '3 and above Missed Beacons', '5 and above Missed Beacons', '7 and above Missed Beacons', '10 and above Missed Beacons', '20 and above Missed Beacons'. Last two bins are not supported By early Wi-Fi Products (2017)")]
         [field: MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]
